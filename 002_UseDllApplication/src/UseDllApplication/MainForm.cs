@@ -1,0 +1,30 @@
+namespace UseDllApplication
+{
+	using System.Windows.Forms;
+	using UseDllDll;
+	
+	/*
+	 * <summary>
+	 * Show usage of a dll containting a Form class
+	 * </summary>
+	 */
+	public partial class MainForm : Form
+	{
+		/*
+		 * <summary>
+		 * MainForm constructor
+		 * </summary>
+		 */
+		public MainForm()
+		{
+			components = null;
+			InitializeComponent();
+		}
+
+		private static void Main()
+		{
+			Application.Run(new MainForm());
+		}
+	}
+	
+}
