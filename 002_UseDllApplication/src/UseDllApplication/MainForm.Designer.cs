@@ -3,6 +3,7 @@ namespace UseDllApplication
 	public partial class MainForm : global::System.Windows.Forms.Form
    {
 	   private global::System.Windows.Forms.Button ShowWindowBbutton;
+	   private global::System.ComponentModel.IContainer components;
 	   
 	   /*
 		* <summary>

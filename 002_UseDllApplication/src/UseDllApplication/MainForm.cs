@@ -25,6 +25,16 @@ namespace UseDllApplication
 		{
 			Application.Run(new MainForm());
 		}
+
+		/*
+		 * <summary>
+		 * Open a window whose Form class lives in the dll
+		 * </summary>
+		 */
+		private void ShowWindowBbutton_Click(object sender, System.EventArgs e)
+		{
+			new DllForm().Show();
+		}
 	}
 	
 }
