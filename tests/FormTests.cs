@@ -21,7 +21,7 @@ public class FormTests
 		using (var form = new UseDllApplication.MainForm())
 		{
 			form.Show();
-			((Button)form.Controls["ShowWindowBbutton"]).PerformClick();
+			((Button)form.Controls["ShowWindowButton"]).PerformClick();
 			var opened = Application.OpenForms.OfType<UseDllDll.DllForm>().Single();
 			opened.Close();
 		}

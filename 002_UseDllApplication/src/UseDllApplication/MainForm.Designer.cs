@@ -2,7 +2,7 @@ namespace UseDllApplication
 {
 	public partial class MainForm : global::System.Windows.Forms.Form
    {
-	   private global::System.Windows.Forms.Button ShowWindowBbutton;
+	   private global::System.Windows.Forms.Button ShowWindowButton;
 	   private global::System.ComponentModel.IContainer components;
 	   
 	   /*
@@ -28,23 +28,23 @@ namespace UseDllApplication
 		*/
 		private void InitializeComponent()
 		{
-		this.ShowWindowBbutton = new global::System.Windows.Forms.Button();
+		this.ShowWindowButton = new global::System.Windows.Forms.Button();
 		this.SuspendLayout();
 		// 
-		// ShowWindowBbutton
+		// ShowWindowButton
 		// 
-		this.ShowWindowBbutton.Location = new global::System.Drawing.Point(8, 8);
-		this.ShowWindowBbutton.Name = "ShowWindowBbutton";
-		this.ShowWindowBbutton.Size = new global::System.Drawing.Size(176, 23);
-		this.ShowWindowBbutton.TabIndex = 0;
-		this.ShowWindowBbutton.Text = "DLLを使用してウインドウを開く";
-		this.ShowWindowBbutton.Click += new global::System.EventHandler(this.ShowWindowBbutton_Click);
+		this.ShowWindowButton.Location = new global::System.Drawing.Point(8, 8);
+		this.ShowWindowButton.Name = "ShowWindowButton";
+		this.ShowWindowButton.Size = new global::System.Drawing.Size(176, 23);
+		this.ShowWindowButton.TabIndex = 0;
+		this.ShowWindowButton.Text = "DLLを使用してウインドウを開く";
+		this.ShowWindowButton.Click += new global::System.EventHandler(this.ShowWindowButton_Click);
 		// 
 		// MainForm
 		// 
 		this.AutoScaleBaseSize = new global::System.Drawing.Size(5, 12);
 		this.ClientSize = new global::System.Drawing.Size(192, 38);
-		this.Controls.Add(this.ShowWindowBbutton);
+		this.Controls.Add(this.ShowWindowButton);
 		this.Name = "MainForm";
 		this.Text = "Use DLL Application";
 		this.ResumeLayout(false);

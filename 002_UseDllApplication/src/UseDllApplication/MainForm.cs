@@ -31,7 +31,7 @@ namespace UseDllApplication
 		 * Open a window whose Form class lives in the dll
 		 * </summary>
 		 */
-		private void ShowWindowBbutton_Click(object sender, System.EventArgs e)
+		private void ShowWindowButton_Click(object sender, System.EventArgs e)
 		{
 			new DllForm().Show();
 		}
