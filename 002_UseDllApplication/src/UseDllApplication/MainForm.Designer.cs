@@ -3,7 +3,7 @@ namespace UseDllApplication
 	public partial class MainForm : global::System.Windows.Forms.Form
    {
 	   private global::System.Windows.Forms.Button ShowWindowButton;
-	   private global::System.ComponentModel.IContainer components;
+	   private global::System.ComponentModel.IContainer components = null;
 	   
 	   /*
 		* <summary>

@@ -17,7 +17,6 @@ namespace UseDllApplication
 		 */
 		public MainForm()
 		{
-			components = null;
 			InitializeComponent();
 		}
 
